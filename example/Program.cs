@@ -6,5 +6,5 @@ Time.deltaTime = 1;
 for (int frame = 1; frame <= 25; frame++)
 {
     teleport.SendMessage("Update");
-    System.Console.WriteLine($"{frame} {teleport.transform.position.x} {teleport.transform.position.y}");
+    System.Console.WriteLine($"{frame} {teleport.transform.position}");
 }
