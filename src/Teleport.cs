@@ -10,8 +10,7 @@ public class Teleport : MonoBehaviour
     public AudioSource source;
     public float nextTeleportTime = 10;
 
-    public void TeleportToPos(int posx, int posz){
-       // The y offset uses the posy field rather than the second parameter, and z becomes zero.
+    public void TeleportToPos(int posx, int posy){
        transform.position =new Vector3(transform.position.x + posx, transform.position.y + posy);
        nextTeleportTime = 10;
        GameObject particles = Instantiate(teleportParticles, transform.position, Quaternion.identity);

@@ -4,7 +4,7 @@ using UnityEngine;
 [TestClass]
 public class TeleportTest
 {
-    Teleport teleport = new Teleport();
+    Teleport teleport = new();
 
     [TestInitialize]
     public void Start() => teleport.SendMessage("Start");
@@ -16,5 +16,12 @@ public class TeleportTest
         teleport.SendMessage("Update");
         teleport.SendMessage("Update");
         Assert.AreEqual(5, teleport.transform.position.y);
+    }
+
+    [TestMethod]
+    public void TeleportToPosMovesByBothOffsets()
+    {
+        teleport.TeleportToPos(3, 2);
+        Assert.AreEqual(new Vector3(3, 2), teleport.transform.position);
     }
 }
