@@ -19,7 +19,8 @@ public class Teleport : MonoBehaviour
        Destroy(particles, 3);
     }
     public void TeleportToEntity(GameObject target) {
-        
+        transform.position = target.transform.position;
+        TeleportToPos(0, 0);
     }
 
     // Start is called before the first frame update

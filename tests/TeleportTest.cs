@@ -24,4 +24,11 @@ public class TeleportTest
         teleport.TeleportToPos(3, 2);
         Assert.AreEqual(new Vector3(3, 2), teleport.transform.position);
     }
+
+    [TestMethod]
+    public void TeleportToEntityMovesOntoTarget()
+    {
+        teleport.TeleportToEntity(new GameObject { transform = { position = new(7, -4) } });
+        Assert.AreEqual(new Vector3(7, -4), teleport.transform.position);
+    }
 }
