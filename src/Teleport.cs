@@ -11,7 +11,7 @@ public class Teleport : MonoBehaviour
     public float nextTeleportTime = 10;
 
     public void TeleportToPos(int posx, int posy){
-       transform.position =new Vector3(transform.position.x + posx, transform.position.y + posy);
+       transform.position =new Vector3(transform.position.x + posx, transform.position.y + posy, transform.position.z);
        nextTeleportTime = 10;
        GameObject particles = Instantiate(teleportParticles, transform.position, Quaternion.identity);
         source.PlayOneShot(teleport);

@@ -28,7 +28,7 @@ public class TeleportTest
     [TestMethod]
     public void TeleportToEntityMovesOntoTarget()
     {
-        teleport.TeleportToEntity(new GameObject { transform = { position = new(7, -4) } });
-        Assert.AreEqual(new Vector3(7, -4), teleport.transform.position);
+        teleport.TeleportToEntity(new GameObject { transform = { position = new(7, -4, 1) } });
+        Assert.AreEqual(new Vector3(7, -4, 1), teleport.transform.position);
     }
 }
