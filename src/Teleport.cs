@@ -39,7 +39,7 @@ public class Teleport : MonoBehaviour
             TeleportToPos(posx, posy);
             return;
         } else {
-            nextTeleportTime -= 1 * Time.deltaTime;
+            nextTeleportTime -= Time.deltaTime;
         }
     }
 }
